@@ -1,0 +1,23 @@
+namespace Entity
+{
+    #region ReinforceFeeTypeInfo
+    public class ReinforceFeeTypeInfo
+    {
+        #region Model
+        private int _TypeValue;
+        private string _TypeName;
+
+        public int TypeValue
+        {
+            set { _TypeValue = value; }
+            get { return _TypeValue; }
+        }
+        public string TypeName
+        {
+            set { _TypeName = value; }
+            get { return _TypeName; }
+        }
+        #endregion Model
+    }
+    #endregion
+}
