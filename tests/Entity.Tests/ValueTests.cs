@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using Entity;
 using Xunit;
 
@@ -15,19 +16,19 @@ namespace Entity.Tests
         {
             ArrayList prices = new ArrayList { new PriceItemInfo { Price = 2 }, new PriceItemInfo { Price = 3 }, new PriceItemInfo { Price = 1 } };
             prices.Sort(new PriceItemInfoAscent());
-            Assert.Equal(new[] { 1m, 2m, 3m }, new[] { ((PriceItemInfo)prices[0]).Price, ((PriceItemInfo)prices[1]).Price, ((PriceItemInfo)prices[2]).Price });
+            Assert.Equal(new[] { 1m, 2m, 3m }, prices.Cast<PriceItemInfo>().Select(item => item.Price));
             prices.Sort(new PriceItemInfoDescent());
-            Assert.Equal(new[] { 3m, 2m, 1m }, new[] { ((PriceItemInfo)prices[0]).Price, ((PriceItemInfo)prices[1]).Price, ((PriceItemInfo)prices[2]).Price });
+            Assert.Equal(new[] { 3m, 2m, 1m }, prices.Cast<PriceItemInfo>().Select(item => item.Price));
 
             ArrayList klines = new ArrayList { new TradeKlineInfo { ApiKID = 20 }, new TradeKlineInfo { ApiKID = 30 }, new TradeKlineInfo { ApiKID = 10 } };
             klines.Sort(new TradeKlineInfoAscent());
-            Assert.Equal(new[] { 10L, 20L, 30L }, new[] { ((TradeKlineInfo)klines[0]).ApiKID, ((TradeKlineInfo)klines[1]).ApiKID, ((TradeKlineInfo)klines[2]).ApiKID });
+            Assert.Equal(new[] { 10L, 20L, 30L }, klines.Cast<TradeKlineInfo>().Select(item => item.ApiKID));
             klines.Sort(new TradeKlineInfoDescent());
-            Assert.Equal(new[] { 30L, 20L, 10L }, new[] { ((TradeKlineInfo)klines[0]).ApiKID, ((TradeKlineInfo)klines[1]).ApiKID, ((TradeKlineInfo)klines[2]).ApiKID });
+            Assert.Equal(new[] { 30L, 20L, 10L }, klines.Cast<TradeKlineInfo>().Select(item => item.ApiKID));
 
             ArrayList switches = new ArrayList { new OneKeySwitchItemInfo { StartNum = 5 }, new OneKeySwitchItemInfo { StartNum = -1 }, new OneKeySwitchItemInfo { StartNum = 2 } };
             switches.Sort(new OneKeySwitchItemInfoAscent());
-            Assert.Equal(new[] { -1m, 2m, 5m }, new[] { ((OneKeySwitchItemInfo)switches[0]).StartNum, ((OneKeySwitchItemInfo)switches[1]).StartNum, ((OneKeySwitchItemInfo)switches[2]).StartNum });
+            Assert.Equal(new[] { -1m, 2m, 5m }, switches.Cast<OneKeySwitchItemInfo>().Select(item => item.StartNum));
         }
 
         [Fact]
