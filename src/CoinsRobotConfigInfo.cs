@@ -106,6 +106,11 @@ namespace Entity
         {
             get
             {
+                if (_BanCoins == null)
+                {
+                    return new string[0];
+                }
+
                 return BanCoins.Split(',');
             }
         }

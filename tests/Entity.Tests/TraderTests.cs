@@ -84,6 +84,7 @@ namespace Entity.Tests
             Assert.Equal(3L, pairs[1].TypeValue);
             Assert.Equal("carol", pairs[1].TypeName);
 
+            Assert.Empty(config.BanCoinsArr);
             config.BanCoins = "BTC,ETH";
             Assert.Equal(new[] { "BTC", "ETH" }, config.BanCoinsArr);
         }
