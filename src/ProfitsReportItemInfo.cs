@@ -5,7 +5,7 @@ namespace Entity
     {
         #region Model
         private string _EqualCoinName;
-        private int _DataIndex;
+        private int _DateIndex;
         private string _DateString;
         private decimal _ProfitsAmt;
         private int _BillCount;
@@ -17,8 +17,8 @@ namespace Entity
         }
         public int DateIndex
         {
-            set { _DataIndex = value; }
-            get { return _DataIndex; }
+            set { _DateIndex = value; }
+            get { return _DateIndex; }
         }
         public string DateString
         {
