@@ -107,7 +107,7 @@ namespace Entity
             set { _TradeTypeName = value; }
             get
             {
-                if (_TradeType == 0)
+                if (_TradeType == (int)EnumCoinTradeType.Buy)
                 {
                     return "买入";
                 }

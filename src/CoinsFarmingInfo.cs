@@ -253,31 +253,31 @@ namespace Entity
         {
             get
             {
-                if (_Status == 0)
+                if (_Status == (int)TraderStatus.noStart)
                 {
                     return "未开始";
                 }
-                else if (_Status == 1)
+                else if (_Status == (int)TraderStatus.buyWait)
                 {
                     return "待买入";
                 }
-                else if (_Status == 2)
+                else if (_Status == (int)TraderStatus.buyed)
                 {
                     return "已买入待确认";
                 }
-                else if (_Status == 3)
+                else if (_Status == (int)TraderStatus.sellWait)
                 {
                     return "待卖出";
                 }
-                else if (_Status == 4)
+                else if (_Status == (int)TraderStatus.selled)
                 {
                     return "已卖出待确认";
                 }
-                else if (_Status == 5)
+                else if (_Status == (int)TraderStatus.complete)
                 {
                     return "交易完成";
                 }
-                else if (_Status == 6)
+                else if (_Status == (int)TraderStatus.cancel)
                 {
                     return "交易撤消";
                 }

@@ -91,27 +91,27 @@ namespace Entity
         {
             get
             {
-                if (_RuleType == 0)
+                if (_RuleType == (int)EnumCoinRuleType.GPT_Rule)
                 {
                     return "高频交易";
                 }
-                else if (_RuleType == 1)
+                else if (_RuleType == (int)EnumCoinRuleType.RegularBuy)
                 {
                     return "常规买入";
                 }
-                else if (_RuleType == 2)
+                else if (_RuleType == (int)EnumCoinRuleType.RegularSale)
                 {
                     return "常规卖出";
                 }
-                else if (_RuleType == 3)
+                else if (_RuleType == (int)EnumCoinRuleType.HedgeSell)
                 {
                     return "对冲卖出";
                 }
-                else if (_RuleType == 4)
+                else if (_RuleType == (int)EnumCoinRuleType.HedgeBuy)
                 {
                     return "对冲买入";
                 }
-                else if (_RuleType == 5)
+                else if (_RuleType == (int)EnumCoinRuleType.Rule_Trend)
                 {
                     return "趋势交易";
                 }
@@ -135,7 +135,7 @@ namespace Entity
         public string RecordTypeName
         {
             get {
-                if (_RecordType == 0)
+                if (_RecordType == (int)EnumCoinTradeType.Buy)
                 {
                     return "买入";
                 }
