@@ -263,10 +263,10 @@ namespace Entity
             {
                 if (_ProfitsAmt != 0 && _TradeCoinAmt > 0 && _TradePrice > 0)
                 {
-                    decimal v = _TradeCoinAmt * _TradePrice - _ProfitsAmt;
-                    if (v != 0)
+                    decimal costAmt = _TradeCoinAmt * _TradePrice - _ProfitsAmt;
+                    if (costAmt != 0)
                     {
-                        return BaseEntity.RoundDecimal((_ProfitsAmt / v) * 100, 2) + "%";
+                        return BaseEntity.RoundDecimal((_ProfitsAmt / costAmt) * 100, 2) + "%";
                     }
                     else { return "0%"; }                   
                 }
